@@ -6,7 +6,7 @@ namespace System.Runtime.CompilerServices {
         /// The single-byte form stores one flag, wrapped as a one-element array, so both
         /// constructors expose the same array shape.
         /// </summary>
-        public NullableAttribute(byte a) => NullableFlags = new byte[] { a };
-        public NullableAttribute(byte[] a) => NullableFlags = a;
+        public NullableAttribute(byte flag) => NullableFlags = new byte[] { flag };
+        public NullableAttribute(byte[] flags) => NullableFlags = flags;
     }
 }

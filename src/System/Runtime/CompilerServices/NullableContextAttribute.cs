@@ -5,6 +5,6 @@ namespace System.Runtime.CompilerServices {
         /// <summary>
         /// Stores one flag that applies to the whole annotated type or member.
         /// </summary>
-        public NullableContextAttribute(byte a) => Flag = a;
+        public NullableContextAttribute(byte flag) => Flag = flag;
     }
 }
